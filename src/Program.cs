@@ -15,8 +15,9 @@ namespace DT_StandAloneLizensierung
             Application.SetCompatibleTextRenderingDefault(false);
             DT_Splash EC_Startup = new DT_Splash();
             EC_Startup.Show();
-            // No message loop runs yet, so Update forces the splash to paint now.
+            // No message loop runs yet: Update alone leaves the splash unpainted (Mono), DoEvents paints it now.
             EC_Startup.Update();
+            Application.DoEvents();
             DateTime dt1 = DateTime.Now;
 
             for (int i = 1; i < 10; i++)
