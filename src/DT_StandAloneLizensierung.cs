@@ -174,7 +174,7 @@ namespace DT_StandAloneLizensierung
                         Microsoft.Win32.Registry.SetValue(dtregrl.Name, "LICENCEKEY", keyString1);
                         Microsoft.Win32.Registry.SetValue(dtregrl.Name, "LICENCEKEY3", LoesungsKSN);
                     }
-                    Microsoft.Win32.Registry.SetValue(dtregrl.Name, "LICENCETYPE", toolname);                 
+                    Microsoft.Win32.Registry.SetValue(dtregrl.Name, "Licencetype", toolname);                 
                     Microsoft.Win32.Registry.SetValue(dtregrl.Name, "LICENCEKEY1", HashLic(key + Kunde + toolname, true));
                     LoadLics();
                 }
