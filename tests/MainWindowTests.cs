@@ -97,7 +97,7 @@ namespace DT_StandAloneLizensierung.Tests
             Process.Start("chmod", "+x " + Path.Combine(folder, "unins000.exe")).WaitForExit();
             Harness.Tools("dt-bemassung", "TEST", folder);
             using (DT_StandAloneLizensierung form = Harness.Open())
-            using (Modals modals = new Modals())
+            using (new Modals()) // closes a message box that would say it was not found
             {
                 Harness.Select(form, "dt-bemassung");
                 Harness.Get<Button>(form, "cmd_deinstallieren").PerformClick();

@@ -1,8 +1,8 @@
 // Stand-in for System.Management (WMI, a Windows service; Mono's assembly throws NotImplementedException
 // for every query). It takes the framework assembly's place in the program, with only the members the
 // program calls, and answers the two classes it asks for from this machine:
-//   win32_logicaldisk  -> VolumeSerialNumber: the root file system's id as statvfs gives it (the first
-//                         8 hex digits that `stat -f -c %i /` prints), upper case
+//   win32_logicaldisk  -> VolumeSerialNumber: the root file system's id as statvfs gives it, its low 32 bits
+//                         (the first half of what `stat -f -c %i /` prints) as 8 upper-case hex digits
 //   Win32_ComputerSystem -> domain: the machine's DNS domain, or "WORKGROUP" where it is in none
 using System;
 using System.Collections.Generic;
