@@ -51,27 +51,17 @@ namespace IWshRuntimeLibrary
             return Name.Substring(Name.LastIndexOf('\\') + 1);
         }
 
-        // The hive's name up to the first "\", then the key's path up to the last "\".
+        // HKEY_LOCAL_MACHINE (the only hive the program names) up to the first "\", then the key's path up to the last "\".
         private static RegistryKey OpenKey(string Name, bool writable)
         {
             int root = Name.IndexOf('\\');
             int last = Name.LastIndexOf('\\');
-            RegistryKey hive;
-            switch (Name.Substring(0, root).ToUpperInvariant())
+            if (Name.Substring(0, root).ToUpperInvariant() != "HKEY_LOCAL_MACHINE")
             {
-                case "HKEY_LOCAL_MACHINE":
-                case "HKLM":
-                    hive = Registry.LocalMachine;
-                    break;
-                case "HKEY_CURRENT_USER":
-                case "HKCU":
-                    hive = Registry.CurrentUser;
-                    break;
-                default:
-                    throw new ArgumentException("Ungültiger Stamm im Registrierungsschlüssel: " + Name);
+                throw new ArgumentException("Ungültiger Stamm im Registrierungsschlüssel: " + Name);
             }
             string path = last > root ? Name.Substring(root + 1, last - root - 1) : "";
-            return writable ? hive.CreateSubKey(path) : hive.OpenSubKey(path);
+            return writable ? Registry.LocalMachine.CreateSubKey(path) : Registry.LocalMachine.OpenSubKey(path);
         }
     }
 }
