@@ -229,6 +229,7 @@ namespace DT_StandAloneLizensierung
                 newShell.RegWrite(_DTREG.Name + @"\TEST", ref tmp1, ref tmp2);//Name of the value
                 //If the key was written - continue
                 newShell.RegRead(_DTREG.Name + @"\TEST");
+                newShell.RegDelete(_DTREG.Name + @"\TEST");
             }
             catch
             {
@@ -328,7 +329,7 @@ namespace DT_StandAloneLizensierung
             try
             {
                 Microsoft.Win32.RegistryKey installedSoftware = _HKLM;
-                Microsoft.Win32.RegistryKey productKey = installedSoftware.CreateSubKey(@Toolname);
+                Microsoft.Win32.RegistryKey productKey = installedSoftware.OpenSubKey(@Toolname, true);
                 if (productKey == null)
                 {
                     return true;
@@ -336,6 +337,7 @@ namespace DT_StandAloneLizensierung
                 else
                 {
                     productKey.DeleteValue(KeyName);
+                    productKey.Close();
                     return true;
                 }
             }

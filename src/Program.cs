@@ -28,7 +28,7 @@ namespace DT_StandAloneLizensierung
             TimeSpan dt12 = dt2 - dt1;
             // The loop sleeps 9 × 200 ms, about 1800 ms, then tops up to 3000 ms: 3000 − 1800 =
             // 1200 ms more.
-            if (dt12.TotalMilliseconds < 5000)
+            if (dt12.TotalMilliseconds < 3000)
             {
                 System.Threading.Thread.Sleep(3000 - (int)dt12.TotalMilliseconds);
             }

@@ -11,8 +11,11 @@ namespace DT_StandAloneLizensierung.Tests
 {
     public class MainWindowTests
     {
-        [Fact]
-        public void MainShowsSplashThenMainWindowAndReturnsWhenItCloses()
+        [Theory]
+        [InlineData(0)]
+        // A loaded machine: the splash loop takes over 3000 ms.
+        [InlineData(1500)]
+        public void MainShowsSplashThenMainWindowAndReturnsWhenItCloses(int stall)
         {
             Harness.Tools("dt-bemassung", "TEST", "/opt/dt/bemassung");
             List<string> seen = new List<string>();
@@ -38,6 +41,20 @@ namespace DT_StandAloneLizensierung.Tests
                 };
                 timer.Start();
                 Thread.Sleep(50);
+                Thread main = Thread.CurrentThread;
+                Thread staller = new Thread(() =>
+                {
+                    Thread.Sleep(300);
+#pragma warning disable 618
+                    main.Suspend();
+                    Thread.Sleep(stall);
+                    main.Resume();
+#pragma warning restore 618
+                });
+                if (stall > 0)
+                {
+                    staller.Start();
+                }
 
                 typeof(DT_Splash).Assembly.EntryPoint.Invoke(null, null);
             }
