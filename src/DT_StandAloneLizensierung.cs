@@ -26,14 +26,13 @@ namespace DT_StandAloneLizensierung
 
         private void LoadLics()
         {
-            int x = 0;
-            int y = 0;
-            int z = 0;
+            int gesamt = 0;
+            int lizenzen = 0;
+            int testversionen = 0;
 
             cmd_getlicence.Enabled = false;
             cmd_deinstallieren.Enabled = false;
             Microsoft.Win32.RegistryKey dtKeys = _HKLM.OpenSubKey(@"SOFTWARE\D-Tools");
-            int anzahl = _HKLM.SubKeyCount;
             lst_Lizenzen.Items.Clear();
             if (dtKeys != null)
             {
@@ -48,19 +47,18 @@ namespace DT_StandAloneLizensierung
                     {
                         ListViewItem lvi = new ListViewItem(dtTools);
                         Microsoft.Win32.RegistryKey thisSubKey = _HKLM.OpenSubKey(@"SOFTWARE\D-Tools\" + dtTools);
-                        dtLicenceType.ToUpper();
                         CanRegistryKeyWrite(thisSubKey);
                         if (CanRegistryKeyWrite(thisSubKey) && dtLicenceType.ToUpper() == "TEST")
                         {
                             lvi.ForeColor = Color.Black;
-                            x++;
-                            z++;
+                            gesamt++;
+                            testversionen++;
                         }
                         else
                         {
                             lvi.ForeColor = Color.Gray;
-                            x++;
-                            y++;
+                            gesamt++;
+                            lizenzen++;
                         }
 
                         lvi.SubItems.Add(dtLicenceType.ToUpper());
@@ -70,9 +68,9 @@ namespace DT_StandAloneLizensierung
                     }                   
                 }                
             }
-            sts_label_gesamt.Text = "Gesamt: " + x.ToString();
-            sts_label_Lizenzen.Text = "Lizenzen: " + y.ToString();
-            sts_label_test.Text = "Testversionen: " + z.ToString();
+            sts_label_gesamt.Text = "Gesamt: " + gesamt.ToString();
+            sts_label_Lizenzen.Text = "Lizenzen: " + lizenzen.ToString();
+            sts_label_test.Text = "Testversionen: " + testversionen.ToString();
         }
 
 
