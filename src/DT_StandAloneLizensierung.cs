@@ -194,14 +194,12 @@ namespace DT_StandAloneLizensierung
         {
             bool toReturn = true;
             WshShell newShell = new WshShell(); //The WshShell object
-            string RegistryKeyToWrite = "Test"; //The value to write
-            object tmp1 = RegistryKeyToWrite;
-            string RegType = "REG_SZ";
-            object tmp2 = RegType;
+            object value = "Test"; //The value to write
+            object type = "REG_SZ";
 
             try
             {
-                newShell.RegWrite(_DTREG.Name + @"\TEST", ref tmp1, ref tmp2);//Name of the value
+                newShell.RegWrite(_DTREG.Name + @"\TEST", ref value, ref type);//Name of the value
                 //If the key was written - continue
                 newShell.RegRead(_DTREG.Name + @"\TEST");
                 newShell.RegDelete(_DTREG.Name + @"\TEST");
@@ -217,14 +215,12 @@ namespace DT_StandAloneLizensierung
         {
             bool toReturn = true;
             WshShell newShell = new WshShell(); //The WshShell object
-            string RegistryKeyToWrite = "Test"; //The value to write
-            object tmp1 = RegistryKeyToWrite;
-            string RegType = "REG_SZ";
-            object tmp2 = RegType;
+            object value = "Test"; //The value to write
+            object type = "REG_SZ";
 
             try
             {
-                newShell.RegWrite(_DTREG.Name + @"\TEST", ref tmp1, ref tmp2);//Name of the value
+                newShell.RegWrite(_DTREG.Name + @"\TEST", ref value, ref type);//Name of the value
                 //If the key was written - continue
                 newShell.RegRead(_DTREG.Name + @"\TEST");
                 newShell.RegDelete(_DTREG.Name + @"\TEST");
@@ -250,12 +246,10 @@ namespace DT_StandAloneLizensierung
             System.Security.AccessControl.AuthorizationRuleCollection acl = sec.GetAccessRules(false, true, typeof(System.Security.Principal.NTAccount));
             foreach (System.Security.AccessControl.RegistryAccessRule ace in acl)
             {
-                ace.ToString();
-                ace.RegistryRights.ToString();
                 if (ace.RegistryRights.ToString() == "FullControl" ||
                    regexSet.IsMatch(ace.RegistryRights.ToString()))
                 {
-                    if (ace.IdentityReference.Value.ToString() == fullusername || ace.IdentityReference.Value.ToString().ToUpper().EndsWith("USERS"))
+                    if (ace.IdentityReference.Value == fullusername || ace.IdentityReference.Value.ToUpper().EndsWith("USERS"))
                     {
                         writable = true;
                     }
@@ -280,7 +274,7 @@ namespace DT_StandAloneLizensierung
                 if (ace.RegistryRights.ToString() == "FullControl" ||
                    regexDelete.IsMatch(ace.RegistryRights.ToString()))
                 {
-                    if (ace.IdentityReference.Value.ToString() == fullusername)
+                    if (ace.IdentityReference.Value == fullusername)
                     {
                         deletable = true;
                     }
