@@ -286,17 +286,17 @@ namespace DT_StandAloneLizensierung
 
         private void deinstallierenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string regfilename;
-            regfilename = @"\unins000.exe";
+            string uninsfilename;
+            uninsfilename = @"\unins000.exe";
             try
             {
                 ListViewItem dtToolItem = lst_Lizenzen.SelectedItems[0];
                 string dtinstallpath = dtToolItem.SubItems[2].Text;
 
                 System.Diagnostics.Process dtunins = new System.Diagnostics.Process();
-                if (System.IO.File.Exists(dtinstallpath + regfilename))
+                if (System.IO.File.Exists(dtinstallpath + uninsfilename))
                 {
-                    dtunins.StartInfo.FileName = dtinstallpath + regfilename;
+                    dtunins.StartInfo.FileName = dtinstallpath + uninsfilename;
                     dtunins.Start();
                 }
                 else
@@ -306,7 +306,7 @@ namespace DT_StandAloneLizensierung
                     Microsoft.Win32.RegistryKey thisSubKey = _HKLM.OpenSubKey(@"SOFTWARE\D-Tools\" + DtToolname);
                     if (CanRegistryKeyDelete(thisSubKey))
                     {                      
-                        DT_DeleteKey(@"SOFTWARE\D-Tools\" + DtToolname, "InstallPath");                        
+                        DT_DeleteValue(@"SOFTWARE\D-Tools\" + DtToolname, "InstallPath");                        
                     }                    
                 }
             }
@@ -316,19 +316,18 @@ namespace DT_StandAloneLizensierung
             }
         }
 
-        public bool DT_DeleteKey(string Toolname, string KeyName)
+        public bool DT_DeleteValue(string SubKeyName, string ValueName)
         {
             try
             {
-                Microsoft.Win32.RegistryKey installedSoftware = _HKLM;
-                Microsoft.Win32.RegistryKey productKey = installedSoftware.OpenSubKey(@Toolname, true);
+                Microsoft.Win32.RegistryKey productKey = _HKLM.OpenSubKey(SubKeyName, true);
                 if (productKey == null)
                 {
                     return true;
                 }
                 else
                 {
-                    productKey.DeleteValue(KeyName);
+                    productKey.DeleteValue(ValueName);
                     productKey.Close();
                     return true;
                 }
