@@ -353,26 +353,26 @@ namespace DT_StandAloneLizensierung
                 {
                     if (dtToolItem.SubItems[1].Text.ToUpper() == "TEST")
                     {
-                        contextMenuStrip1.Items[0].Enabled = true;
+                        lizensierenToolStripMenuItem.Enabled = true;
                     }
                     else
                     {
-                        contextMenuStrip1.Items[0].Enabled = false;
+                        lizensierenToolStripMenuItem.Enabled = false;
                     }
                 }
                 else
                 {
-                    contextMenuStrip1.Items[0].Enabled = false;
+                    lizensierenToolStripMenuItem.Enabled = false;
                 }
 
                 //Deinstallieren-Eintrag
                 if (CanRegistryKeyDelete(thisSubKey))
                 {
-                    contextMenuStrip1.Items[1].Enabled = true;                  
+                    deinstallierenToolStripMenuItem.Enabled = true;                  
                 }
                 else
                 {
-                    contextMenuStrip1.Items[1].Enabled = false;
+                    deinstallierenToolStripMenuItem.Enabled = false;
                 }
 
             }
@@ -513,7 +513,7 @@ namespace DT_StandAloneLizensierung
                 }
                 else
                 {
-                    contextMenuStrip1.Items[0].Enabled = false;
+                    lizensierenToolStripMenuItem.Enabled = false;
                 }
                 
             }
