@@ -36,17 +36,17 @@ namespace DT_StandAloneLizensierung
             lst_Lizenzen.Items.Clear();
             if (dtKeys != null)
             {
-                foreach (string dtTools in dtKeys.GetSubKeyNames())
+                foreach (string dttoolname in dtKeys.GetSubKeyNames())
                 {
-                    Microsoft.Win32.RegistryKey dtSaKey = dtKeys.OpenSubKey(dtTools);
+                    Microsoft.Win32.RegistryKey dtToolKey = dtKeys.OpenSubKey(dttoolname);
 
-                    string dtLicenceType = Convert.ToString(dtSaKey.GetValue("Licencetype"));
-                    string dtInstallPath = Convert.ToString(dtSaKey.GetValue("InstallPath"));
+                    string dtLicenceType = Convert.ToString(dtToolKey.GetValue("Licencetype"));
+                    string dtInstallPath = Convert.ToString(dtToolKey.GetValue("InstallPath"));
 
                     if (dtInstallPath != "")
                     {
-                        ListViewItem lvi = new ListViewItem(dtTools);
-                        Microsoft.Win32.RegistryKey thisSubKey = _HKLM.OpenSubKey(@"SOFTWARE\D-Tools\" + dtTools);
+                        ListViewItem lvi = new ListViewItem(dttoolname);
+                        Microsoft.Win32.RegistryKey thisSubKey = _HKLM.OpenSubKey(@"SOFTWARE\D-Tools\" + dttoolname);
                         CanRegistryKeyWrite(thisSubKey);
                         if (CanRegistryKeyWrite(thisSubKey) && dtLicenceType.ToUpper() == "TEST")
                         {
